@@ -34,7 +34,9 @@ public class AdsScript : MonoBehaviour {
 	}
 
 	public void ShowBanner(){
-
+		BannerAd = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
+		request1 = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+		BannerAd.LoadAd(request1);
 	}
 	public void RequestInterstetials(){
 		// Each call replaces the previous ad object without destroying it.
@@ -58,7 +60,7 @@ public class AdsScript : MonoBehaviour {
 
 	}
 	public void showBanner(){
-
+		ShowBanner();
 	}
 	// Update is called once per frame
 	void Update () {
