@@ -39,7 +39,9 @@ public class AdsScript : MonoBehaviour {
 		BannerAd.LoadAd(request1);
 	}
 	public void RequestInterstetials(){
-		// Each call replaces the previous ad object without destroying it.
+		if (interstitial != null) {
+			interstitial.Destroy ();
+		}
 		interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		request = new AdRequest.Builder().		
 			AddTestDevice("YOUR_TEST_DEVICE_ID").
@@ -47,7 +49,7 @@ public class AdsScript : MonoBehaviour {
 		interstitial.LoadAd(request);
 	}
 	public void Handleadloaded(object sender, EventArgs arg){
-		loaded = false;
+		loaded = true;
 	}
 
 	public void showinterstitial(){
