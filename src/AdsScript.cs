@@ -7,7 +7,7 @@ public class AdsScript : MonoBehaviour {
 	private InterstitialAd interstitial;
 	private BannerView BannerAd;
 	private AdRequest request;
-	private AdRequest request1;
+	private AdRequest bannerRequest;
 	private bool loaded = false;
 	private static AdsScript myInstance = null;
 	
@@ -35,8 +35,8 @@ public class AdsScript : MonoBehaviour {
 
 	public void ShowBanner(){
 		BannerAd = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
-		request1 = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
-		BannerAd.LoadAd(request1);
+		bannerRequest = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+		BannerAd.LoadAd(bannerRequest);
 	}
 	public void RequestInterstetials(){
 		if (interstitial != null) {
